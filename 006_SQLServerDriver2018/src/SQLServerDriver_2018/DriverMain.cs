@@ -1,0 +1,8 @@
+using System.Data.Common;
+
+namespace quickDBExplorer {
+    public class SqlServerDriver2025 : SqlServerDriver2022 {
+        public SqlServerDriver2025() {
+        }
+    }
+}

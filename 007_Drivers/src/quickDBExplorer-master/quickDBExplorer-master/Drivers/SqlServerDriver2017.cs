@@ -1,0 +1,12 @@
+using System.Runtime;
+
+namespace quickDBExplorer
+{
+    public class SqlServerDriver2017 : SqlServerDriver2016
+    {
+        public SqlServerDriver2017() : base()
+        {
+
+        }
+    }
+}
