@@ -1,0 +1,7 @@
+namespace quickDBExplorer
+{
+    public class SqlServerDriver2008
+    {
+        public SqlServerDriver2008() { }
+    }
+}
