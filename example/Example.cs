@@ -1,4 +1,4 @@
-#:project ../quickDBExplorer.csproj
+#:project ../quickDBExplorer/quickDBExplorer.csproj
 #:property PublishAot=false
 // Stands in for quickDBExplorer: creates the driver for each SQL Server version by class name.
 var library = typeof(quickDBExplorer.SqlServerDriver2008).Assembly;
