@@ -1,5 +1,3 @@
-using System.Data.SqlClient;
-
 namespace quickDBExplorer
 {
     public class SqlServerDriver2008R2 : SqlServerDriver2008

@@ -1,7 +1,4 @@
 namespace quickDBExplorer{
-	using quickDBExplorer;
-	using System.Security.Cryptography;
-
 	/// <summary>
 	/// This is a quickDBExplorer driver for Sql Server 2014.
 	/// </summary>

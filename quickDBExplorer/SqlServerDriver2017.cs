@@ -1,5 +1,3 @@
-using System.Runtime;
-
 namespace quickDBExplorer
 {
     public class SqlServerDriver2017 : SqlServerDriver2016

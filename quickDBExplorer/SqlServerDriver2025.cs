@@ -1,5 +1,3 @@
-using System.Data.Common;
-
 namespace quickDBExplorer {
     public class SqlServerDriver2025 : SqlServerDriver2022 {
         public SqlServerDriver2025() {
